@@ -1,0 +1,9 @@
+namespace GVD_DiP
+{
+    interface INacitaniUdaju
+    {
+        ListVlak NacteniVlaku();
+        ListBod NacteniBodu();
+        ListUsek NacteniUseku();
+    }
+}
