@@ -830,6 +830,7 @@ namespace GVD_DiP
             komponentaGVD1.SirkaRameckuStanice = nastaveni.SirkaRameckuStanice;
             komponentaGVD1.SirkaRameckuCas = nastaveni.SirkaRameckuCas;
             komponentaGVD1.DefaultVzdalenotStanic = nastaveni.DefaultVzdalenotStanic;
+            komponentaGVD1.NastavBarvyDruhy(nastaveni.PoleBarevDruhy);
             komponentaGVD1.NastaveniGrafikonu(ref sirka, ref vyska, ref bodProMerkuSirka);
         }
         #endregion

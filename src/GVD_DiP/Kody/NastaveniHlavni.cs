@@ -200,6 +200,7 @@ namespace GVD_DiP
 
         [UserScopedSetting()]
         [DefaultSettingValue(null)]
+        [SettingsSerializeAs(SettingsSerializeAs.Binary)]
         public SortedDictionary<String, Color> PoleBarevDruhy
         {
             get { return ((SortedDictionary<String, Color>)(this["PoleBarevDruhy"])); }
