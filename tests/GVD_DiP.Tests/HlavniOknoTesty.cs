@@ -13,7 +13,7 @@ namespace GVD_DiP.Tests
         [Fact]
         public void StartPouzijeUlozeneNastaveni()
         {
-            new NastaveniHlavni().Reset();
+            VychoziNastaveni();
             NastaveniHlavni nastaveni = new NastaveniHlavni();
             nastaveni.VelikostHlavniSirka = 1100;
             nastaveni.VsechnyListy = true;
@@ -29,7 +29,7 @@ namespace GVD_DiP.Tests
                 Assert.True(Prvek<CheckBox>(okno, "checkBoxOvladaniCasy").Checked);
                 Assert.False(Prvek<CheckBox>(okno, "checkBoxOvladaniPrekryvani").Checked);
             }
-            new NastaveniHlavni().Reset();
+            VychoziNastaveni();
         }
 
         [Fact]
@@ -61,6 +61,232 @@ namespace GVD_DiP.Tests
                 Nacti(okno, Path.Combine(adresar, "vzor.hlv"));
                 Assert.Equal("Nastala chyba pri čtení ze vstupních souborů", Stav(okno));
             }
+        }
+    
+        [Fact]
+        public void NajdiStaniciFiltrujeAVybira()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                Nacti(okno, Vzor + ".db");
+                DataGridView body = Prvek<DataGridView>(okno, "tabulkaBody");
+                TextBox hledani = Prvek<TextBox>(okno, "textBoxStanice");
+
+                hledani.Text = "PARDU";
+                Stisk(hledani, Keys.Enter);
+                Assert.Equal(new[] { "Pardubice hl.n." }, Sloupec(body, 1));
+                Stisk(hledani, Keys.Enter);
+                Assert.Equal(new[] { "Pardubice hl.n." }, Sloupec(Prvek<DataGridView>(okno, "tabulkaVybraneBody"), 1));
+
+                hledani.Text = "Ostrava";
+                Stisk(hledani, Keys.Enter);
+                Assert.Equal("Dopravní bod obsahující \"Ostrava\" neexistuje.", Stav(okno));
+                Assert.Empty(Sloupec(body, 1));
+
+                Prvek<Button>(okno, "buttonObnov").PerformClick();
+                Assert.Equal(5, body.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PsaniVTabulceSkaceNaPrvniStaniciSPrefixem()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                Nacti(okno, Vzor + ".db");
+                DataGridView body = Prvek<DataGridView>(okno, "tabulkaBody");
+                TextBox hledani = Prvek<TextBox>(okno, "textBoxStanice");
+
+                Stisk(body, Keys.D4);
+                Assert.Equal("č", hledani.Text);
+                Assert.Equal(new[] { "Česká Třebová" }, body.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                Stisk(body, Keys.Back);
+                Assert.Equal("", hledani.Text);
+                Assert.Empty(body.SelectedRows);
+
+                Stisk(body, Keys.P);
+                Stisk(body, Keys.R);
+                Assert.Equal("Praha hl.n.", body.SelectedRows[0].Cells[1].Value);
+                Stisk(body, Keys.Back);
+                Assert.Equal("p", hledani.Text);
+                Assert.Equal("Praha hl.n.", body.SelectedRows[0].Cells[1].Value);
+                Stisk(body, Keys.A);
+                Assert.Equal("Pardubice hl.n.", body.SelectedRows[0].Cells[1].Value);
+                Stisk(body, Keys.Escape);
+                Assert.Equal("", hledani.Text);
+                Assert.Equal("Praha hl.n.", body.SelectedRows[0].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void VyberOdebraniAPoradiStanic()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                Nacti(okno, Vzor + ".db");
+                DataGridView body = Prvek<DataGridView>(okno, "tabulkaBody");
+                DataGridView vybrane = Prvek<DataGridView>(okno, "tabulkaVybraneBody");
+
+                VyberStanice(okno, "Praha hl.n.", "Praha hl.n.");
+                body.ClearSelection();
+                body.Rows[1].Selected = true;
+                Dvojklik(body);
+                body.ClearSelection();
+                body.Rows[2].Selected = true;
+                Stisk(body, Keys.Enter);
+                Assert.Equal(new[] { "Praha hl.n.", "Kolín", "Pardubice hl.n." }, Sloupec(vybrane, 1));
+
+                vybrane.ClearSelection();
+                vybrane.Rows[2].Selected = true;
+                Prvek<Button>(okno, "buttonNahoru").PerformClick();
+                Assert.Equal(new[] { "Praha hl.n.", "Pardubice hl.n.", "Kolín" }, Sloupec(vybrane, 1));
+                vybrane.ClearSelection();
+                vybrane.Rows[0].Selected = true;
+                Prvek<Button>(okno, "buttonDolu").PerformClick();
+                Assert.Equal(new[] { "Pardubice hl.n.", "Praha hl.n.", "Kolín" }, Sloupec(vybrane, 1));
+
+                vybrane.ClearSelection();
+                vybrane.Rows[2].Selected = true;
+                Prvek<Button>(okno, "buttonOdeberBod").PerformClick();
+                vybrane.ClearSelection();
+                vybrane.Rows[0].Selected = true;
+                Stisk(vybrane, Keys.Delete);
+                Assert.Equal(new[] { "Praha hl.n." }, Sloupec(vybrane, 1));
+
+                Prvek<Button>(okno, "buttonReset").PerformClick();
+                Assert.Empty(Sloupec(vybrane, 1));
+                VyberStanice(okno, "Kolín");
+                Assert.Equal(new[] { "Kolín" }, Sloupec(vybrane, 1));
+            }
+        }
+
+        [Fact]
+        public void PokracovatNajdeVlakyAOdeberePrazdnouStanici()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                Nacti(okno, Vzor + ".hlv");
+                VyberStanice(okno, "Praha hl.n.", "Kolín", "Pardubice hl.n.", "Brno hl.n.");
+                string zprava = null;
+                PriDialogu(d => { zprava = d.Text; Tlacitko(d, "OK").PerformClick(); });
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+
+                Assert.Equal("Odstranění bodů", zprava);
+                Assert.Equal(new[] { "Praha hl.n.", "Kolín", "Pardubice hl.n." }, Sloupec(Prvek<DataGridView>(okno, "tabulkaVybraneBody"), 1));
+                DataGridView vlaky = Prvek<DataGridView>(okno, "tabulkaVlaky");
+                Assert.Equal(new[] { "501/0", "502/0", "7000/0", "9101/0", "1234/0" }, Sloupec(vlaky, 0));
+                Assert.Equal(new object[] { "501/0", "Vltava", "R, Sp", "Praha hl.n.", "Česká Třebová", "1|  08:00,0", "1|  09:45,0" },
+                    vlaky.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                Assert.Equal("Načteno vlaků: 5", Stav(okno));
+
+                // jen dvě sousední stanice: vlaky mezi nimi
+                Prvek<TabControl>(okno, "tabControlHlavni").SelectedIndex = 0;
+                Prvek<Button>(okno, "buttonReset").PerformClick();
+                VyberStanice(okno, "Pardubice hl.n.", "Česká Třebová");
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                Assert.Equal(new[] { "501/0", "502/0", "1234/0" }, Sloupec(vlaky, 0));
+            }
+        }
+
+        [Fact]
+        public void DetailVlakuVypiseZastavkyAVybraneStaniceTucne()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                Nacti(okno, Vzor + ".hlv");
+                VyberStanice(okno, "Kolín", "Pardubice hl.n.");
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                DataGridView vlaky = Prvek<DataGridView>(okno, "tabulkaVlaky");
+                vlaky.ClearSelection();
+                vlaky.Rows[1].Selected = true;
+                Dvojklik(vlaky);
+
+                using (OknoInfoVlak info = Application.OpenForms.OfType<OknoInfoVlak>().Single())
+                {
+                    DataGridView trasa = Prvek<DataGridView>(info, "tabulkaTrasaVlaku");
+                    Assert.Equal(new[] { "Česká Třebová", "Pardubice hl.n.", "Kolín", "Praha hl.n." }, Sloupec(trasa, 0));
+                    Assert.Equal(new object[] { "Pardubice hl.n.", "1", "10:30,0", "1", "10:32,0", "R" },
+                        trasa.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                    Assert.Equal("---", trasa.Rows[0].Cells[2].Value);
+                    Assert.True(trasa.Rows[2].Cells[0].Style.Font.Bold);
+                    Assert.Null(trasa.Rows[3].Cells[0].Style.Font);
+                    Assert.Equal("502/0", Prvek<TextBox>(info, "textBoxCisloVlaku").Text);
+                }
+
+                vlaky.ClearSelection();
+                vlaky.Rows[2].Selected = true;
+                Prvek<Button>(okno, "buttonVyberVlak").PerformClick();
+                Dvojklik(Prvek<DataGridView>(okno, "tabulkaVybraneVlaky"));
+                using (OknoInfoVlak info = Application.OpenForms.OfType<OknoInfoVlak>().Single())
+                    Assert.Equal("Noční", Prvek<TextBox>(info, "textBoxNazevVlaku").Text);
+            }
+        }
+
+        [Fact]
+        public void VyberAOdebraniVlaku()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                Nacti(okno, Vzor + ".hlv");
+                VyberStanice(okno, "Praha hl.n.", "Kolín");
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                DataGridView vlaky = Prvek<DataGridView>(okno, "tabulkaVlaky");
+                DataGridView vybrane = Prvek<DataGridView>(okno, "tabulkaVybraneVlaky");
+                Button vyber = Prvek<Button>(okno, "buttonVyberVlak");
+
+                vlaky.ClearSelection();
+                vlaky.Rows[3].Selected = true;
+                vlaky.Rows[0].Selected = true;
+                vyber.PerformClick();
+                vyber.PerformClick();
+                Assert.Equal(new[] { "501/0", "9101/0" }, Sloupec(vybrane, 0).OrderBy(c => c.Length));
+
+                vybrane.ClearSelection();
+                vybrane.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "9101/0").Selected = true;
+                Prvek<Button>(okno, "buttonOdeberVlak").PerformClick();
+                Assert.Equal(new[] { "501/0" }, Sloupec(vybrane, 0));
+                vybrane.Rows[0].Selected = true;
+                Stisk(vybrane, Keys.Delete);
+                Assert.Empty(Sloupec(vybrane, 0));
+
+                vyber.PerformClick();
+                Prvek<Button>(okno, "buttonResetVlaky").PerformClick();
+                Assert.Empty(Sloupec(vybrane, 0));
+                vlaky.ClearSelection();
+                vlaky.Rows[1].Selected = true;
+                vyber.PerformClick();
+                Assert.Equal(new[] { "502/0" }, Sloupec(vybrane, 0));
+            }
+        }
+
+        [Fact]
+        public void OAplikaciUkazujePoctyNactenych()
+        {
+            using (OknoHlavni okno = Otevri())
+            {
+                string[] pocty = null;
+                Action<Form> precti = d =>
+                {
+                    pocty = new[] { "labelPocetVlaku", "labelPocetBodu", "labelPocetUseku" }.Select(j => Prvek<Label>(d, j).Text).ToArray();
+                    Tlacitko(d, "OK").PerformClick();
+                };
+                PriDialogu(precti);
+                Polozka(okno, "O aplikaci").PerformClick();
+                Assert.Equal(new[] { "0", "0", "0" }, pocty);
+
+                Nacti(okno, Vzor + ".du");
+                PriDialogu(precti);
+                Polozka(okno, "O aplikaci").PerformClick();
+                Assert.Equal(new[] { "5", "5", "4" }, pocty);
+            }
+        }
+
+        [Fact]
+        public void KonecZavreOkno()
+        {
+            OknoHlavni okno = Otevri();
+            Polozka(okno, "Konec").PerformClick();
+            Assert.True(okno.IsDisposed);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -16,10 +18,18 @@ namespace GVD_DiP.Tests
     {
         public static readonly string Vzor = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "vzor");
 
+        //uložené nastavení zpět na výchozí (Reset ukládá jen načtené hodnoty)
+        public static void VychoziNastaveni()
+        {
+            NastaveniHlavni nastaveni = new NastaveniHlavni();
+            Assert.NotNull(nastaveni.FontPismaStanice);
+            nastaveni.Reset();
+        }
+
         //hlavní okno s výchozím nastavením
         public static OknoHlavni Otevri()
         {
-            new NastaveniHlavni().Reset();
+            VychoziNastaveni();
             OknoHlavni okno = new OknoHlavni();
             okno.Show();
             Application.DoEvents();
@@ -63,6 +73,17 @@ namespace GVD_DiP.Tests
             casovac.Start();
         }
 
+        //v dialogu barev (pole dialog okna) otevřeném jako další vybere barvu a OK
+        public static void VyberBarvu(Form okno, string dialog, Color barva)
+        {
+            ColorDialog dialogBarev = (ColorDialog)okno.GetType().GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+            PriDialogu(d =>
+            {
+                dialogBarev.Color = barva;
+                Tlacitko(d, "OK").PerformClick();
+            });
+        }
+
         //Soubor > Načti soubory s výběrem souboru v dialogu
         public static void Nacti(OknoHlavni okno, string soubor)
         {
@@ -74,16 +95,49 @@ namespace GVD_DiP.Tests
             Polozka(okno, "Načti soubory").PerformClick();
         }
 
-        //výběr stanic podle názvu v pořadí a Pokračovat
+        //výběr stanic podle názvu v daném pořadí
         public static void VyberStanice(OknoHlavni okno, params string[] nazvy)
         {
             DataGridView tabulka = Prvek<DataGridView>(okno, "tabulkaBody");
+            Prvek<TabControl>(okno, "tabControlHlavni").SelectedIndex = 0;
             foreach (string nazev in nazvy)
             {
                 tabulka.ClearSelection();
                 tabulka.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == nazev).Selected = true;
                 Prvek<Button>(okno, "buttonVyberBod").PerformClick();
             }
+        }
+
+        //načtení, výběr stanic, všech vlaků mezi nimi a Zobrazit grafikon
+        public static OknoHlavni OtevriGrafikon(params string[] stanice)
+        {
+            OknoHlavni okno = Otevri();
+            Nacti(okno, Vzor + ".hlv");
+            VyberStanice(okno, stanice);
+            Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+            Prvek<DataGridView>(okno, "tabulkaVlaky").SelectAll();
+            Prvek<Button>(okno, "buttonVyberVlak").PerformClick();
+            Prvek<Button>(okno, "buttonZobrazGrafikon").PerformClick();
+            return okno;
+        }
+
+        //body vykresleného grafikonu v dané barvě (s odchylkou složek nejvýš o toleranci)
+        public static List<Point> Body(OknoHlavni okno, Color barva, int tolerance = 0)
+        {
+            Panel panel = Prvek<Panel>(okno, "panelGrafikon");
+            List<Point> body = new List<Point>();
+            using (Bitmap obraz = new Bitmap(panel.Width, panel.Height))
+            {
+                panel.DrawToBitmap(obraz, new Rectangle(Point.Empty, panel.Size));
+                for (int x = 0; x < obraz.Width; x++)
+                    for (int y = 0; y < obraz.Height; y++)
+                    {
+                        Color bod = obraz.GetPixel(x, y);
+                        if (Math.Abs(bod.R - barva.R) <= tolerance && Math.Abs(bod.G - barva.G) <= tolerance && Math.Abs(bod.B - barva.B) <= tolerance)
+                            body.Add(new Point(x, y));
+                    }
+            }
+            return body;
         }
 
         public static void Stisk(Control prvek, Keys klavesa)
