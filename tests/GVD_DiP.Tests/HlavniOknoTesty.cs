@@ -191,11 +191,8 @@ namespace GVD_DiP.Tests
         [Fact]
         public void DetailVlakuVypiseZastavkyAVybraneStaniceTucne()
         {
-            using (OknoHlavni okno = Otevri())
+            using (OknoHlavni okno = OtevriVlaky("Kolín", "Pardubice hl.n."))
             {
-                Nacti(okno, Vzor + ".hlv");
-                VyberStanice(okno, "Kolín", "Pardubice hl.n.");
-                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
                 DataGridView vlaky = Prvek<DataGridView>(okno, "tabulkaVlaky");
                 vlaky.ClearSelection();
                 vlaky.Rows[1].Selected = true;
@@ -225,11 +222,8 @@ namespace GVD_DiP.Tests
         [Fact]
         public void VyberAOdebraniVlaku()
         {
-            using (OknoHlavni okno = Otevri())
+            using (OknoHlavni okno = OtevriVlaky("Praha hl.n.", "Kolín"))
             {
-                Nacti(okno, Vzor + ".hlv");
-                VyberStanice(okno, "Praha hl.n.", "Kolín");
-                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
                 DataGridView vlaky = Prvek<DataGridView>(okno, "tabulkaVlaky");
                 DataGridView vybrane = Prvek<DataGridView>(okno, "tabulkaVybraneVlaky");
                 Button vyber = Prvek<Button>(okno, "buttonVyberVlak");

@@ -58,21 +58,25 @@ namespace GVD_DiP.Tests
                 PriDialogu(d =>
                 {
                     zobrazeno = Prvek<NumericUpDown>(d, "numericSirkaRameckuStanice").Value;
-                    VyberBarvu(d, "colorDialogBarva", Color.Green);
+                    VDialogu<ColorDialog>(d, "colorDialogBarva", c => c.Color = Color.Green);
                     Prvek<Button>(d, "buttonBarvaMrizky").PerformClick();
                     Prvek<NumericUpDown>(d, "numericSirkaRameckuStanice").Value = 200;
+                    VDialogu<FontDialog>(d, "fontDialogPismo", f => f.Font = new Font(FontFamily.GenericSerif, 12));
+                    Prvek<Button>(d, "buttonFontPismaStanice").PerformClick();
                     Tlacitko(d, "OK").PerformClick();
                 });
                 mrizky.PerformClick();
                 Assert.Equal(150, zobrazeno);
                 Assert.Equal(Color.Green.ToArgb(), gvd.BarvaMrizky.ToArgb());
                 Assert.Equal(200, gvd.SirkaRameckuStanice);
+                Assert.Equal(12, gvd.FontPismaStanice.SizeInPoints);
                 Assert.NotEmpty(Body(okno, Color.Green));
 
                 Polozka(okno, "Uložit nastavení").PerformClick();
                 NastaveniHlavni ulozene = new NastaveniHlavni();
                 Assert.Equal(Color.Green.ToArgb(), ulozene.BarvaMrizky.ToArgb());
                 Assert.Equal(200, ulozene.SirkaRameckuStanice);
+                Assert.Equal(12, ulozene.FontPismaStanice.SizeInPoints);
             }
             VychoziNastaveni();
         }
@@ -91,7 +95,7 @@ namespace GVD_DiP.Tests
                     DataGridViewRow os = druhy.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "Os");
                     puvodni = os.Cells[1].Style.BackColor;
                     os.Selected = true;
-                    VyberBarvu(d, "colorDialogBarva", Color.Magenta);
+                    VDialogu<ColorDialog>(d, "colorDialogBarva", c => c.Color = Color.Magenta);
                     Prvek<Button>(d, "buttonZmenitBarvu").PerformClick();
                     Tlacitko(d, "OK").PerformClick();
                 });

@@ -68,18 +68,27 @@ namespace GVD_DiP.Tests
                 Form dialog = Application.OpenForms.Cast<Form>().ToArray().LastOrDefault(f => f.Modal);
                 if (dialog == null) return;
                 casovac.Dispose();
-                akce(dialog);
+                try
+                {
+                    akce(dialog);
+                }
+                catch (Exception chyba)
+                {
+                    //zavřít, aby test neuvízl v modální smyčce; test pak selže na svém ověření
+                    Console.WriteLine(chyba);
+                    dialog.Close();
+                }
             };
             casovac.Start();
         }
 
-        //v dialogu barev (pole dialog okna) otevřeném jako další vybere barvu a OK
-        public static void VyberBarvu(Form okno, string dialog, Color barva)
+        //v dialogu (pole dialog okna) otevřeném jako další nastaví hodnotu a OK
+        public static void VDialogu<T>(Form okno, string dialog, Action<T> nastav)
         {
-            ColorDialog dialogBarev = (ColorDialog)okno.GetType().GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+            T komponenta = (T)okno.GetType().GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
             PriDialogu(d =>
             {
-                dialogBarev.Color = barva;
+                nastav(komponenta);
                 Tlacitko(d, "OK").PerformClick();
             });
         }
@@ -108,13 +117,20 @@ namespace GVD_DiP.Tests
             }
         }
 
-        //načtení, výběr stanic, všech vlaků mezi nimi a Zobrazit grafikon
-        public static OknoHlavni OtevriGrafikon(params string[] stanice)
+        //načtení, výběr stanic a Pokračovat
+        public static OknoHlavni OtevriVlaky(params string[] stanice)
         {
             OknoHlavni okno = Otevri();
             Nacti(okno, Vzor + ".hlv");
             VyberStanice(okno, stanice);
             Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+            return okno;
+        }
+
+        //k tomu výběr všech vlaků mezi stanicemi a Zobrazit grafikon
+        public static OknoHlavni OtevriGrafikon(params string[] stanice)
+        {
+            OknoHlavni okno = OtevriVlaky(stanice);
             Prvek<DataGridView>(okno, "tabulkaVlaky").SelectAll();
             Prvek<Button>(okno, "buttonVyberVlak").PerformClick();
             Prvek<Button>(okno, "buttonZobrazGrafikon").PerformClick();

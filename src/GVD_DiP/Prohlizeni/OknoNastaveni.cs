@@ -20,8 +20,7 @@ namespace GVD_DiP
             buttonBarvaRamecku.BackColor = komponentaGVD.BarvaRamecku;
             buttonBarvaMrizky.BackColor = komponentaGVD.BarvaMrizky;
             buttonBarvaPismaStanice.BackColor = komponentaGVD.BarvaPismaStanice;
-            fontPismaStanice = komponentaGVD.FontPismaStanice;
-            buttonFontPismaStanice.Text = fontPismaStanice.Name + ", " + fontPismaStanice.SizeInPoints + "pt";
+            ZobrazPismo(komponentaGVD.FontPismaStanice);
             numericSirkaRamecku.Value = komponentaGVD.SirkaRamecku;
             numericSirkaRameckuStanice.Value = komponentaGVD.SirkaRameckuStanice;
             numericSirkaRameckuCas.Value = komponentaGVD.SirkaRameckuCas;
@@ -42,10 +41,14 @@ namespace GVD_DiP
         {
             fontDialogPismo.Font = fontPismaStanice;
             if (fontDialogPismo.ShowDialog() == DialogResult.OK)
-            {
-                fontPismaStanice = fontDialogPismo.Font;
-                buttonFontPismaStanice.Text = fontPismaStanice.Name + ", " + fontPismaStanice.SizeInPoints + "pt";
-            }
+                ZobrazPismo(fontDialogPismo.Font);
+        }
+
+        //zapamatování písma stanic a jeho popis na tlačítku
+        private void ZobrazPismo(Font pismo)
+        {
+            fontPismaStanice = pismo;
+            buttonFontPismaStanice.Text = pismo.Name + ", " + pismo.SizeInPoints + "pt";
         }
 
         //předání nových hodnot komponentě grafikonu a do nastavení
