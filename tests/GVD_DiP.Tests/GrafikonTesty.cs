@@ -49,7 +49,7 @@ namespace GVD_DiP.Tests
                 Prvek<Button>(okno, "buttonVycentrovat").PerformClick();
                 Assert.Equal(Prvek<Panel>(okno, "panelGrafikon").Width, rozmery()[0]);
 
-                // noční vlak 1234 přejíždí půlnoc a jede až do 14:00 2. dne: pokračuje na listu 2. dne
+                // noční vlak 1234 přejíždí půlnoc a jede do 02:10 2. dne: pokračuje na listu 2. dne
                 int nocniDen1 = Body(okno, Color.Blue).Count;
                 Prvek<Button>(okno, "buttonPlusList").PerformClick();
                 Prvek<Button>(okno, "buttonPlusList").PerformClick();

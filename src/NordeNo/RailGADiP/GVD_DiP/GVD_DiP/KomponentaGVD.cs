@@ -658,8 +658,8 @@ namespace GVD_DiP
 
             if (trvaniHodiny == 24)
             {
-                if ((int)Math.Round((casovyUdaj.VratVPulminutach() * pomer + sirkaRameckuStanice) / (2880 * pomer), MidpointRounding.ToEven) > nejvyzsiList)
-                    nejvyzsiList = (int)Math.Round((casovyUdaj.VratVPulminutach() * pomer + sirkaRameckuStanice) / (2880 * pomer), MidpointRounding.ToEven);
+                if (casovyUdaj.VratVPulminutach() / 2880 + 1 > nejvyzsiList)
+                    nejvyzsiList = casovyUdaj.VratVPulminutach() / 2880 + 1;
             }
 
             double x = ((casovyUdaj.VratVPulminutach() - odDo[0] * 120) * pomer + sirkaRameckuStanice) - (aktualniList - 1) * 120 * 24 * pomer;
