@@ -113,9 +113,12 @@ namespace GVD_DiP.Tests
             using (OknoHlavni okno = OtevriGrafikon("Praha hl.n.", "Kolín"))
             {
                 Func<int> stranky = PocitejStranky(okno);
+                // nejdřív náhled: tisk pak přesto jde na tiskárnu
+                ZavriNahled(stranky, d => { });
+                Polozka(okno, "Náhled tisku").PerformClick();
                 PriDialogu(d => Tlacitko(d, "OK").PerformClick());
                 Polozka(okno, "Tisk").PerformClick();
-                Assert.Equal(1, stranky());
+                Assert.Equal(2, stranky());
             }
             // cups-pdf zapisuje soubor až po převzetí úlohy
             for (int i = 0; i < 150 && pdf() == pred; i++)

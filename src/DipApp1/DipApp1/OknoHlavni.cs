@@ -683,7 +683,10 @@ namespace GVD_DiP
             printDokumentGrafikon.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
             printDokumentGrafikon.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
             if (printDialogGrafikon.ShowDialog() == DialogResult.OK)
+            {
+                printDokumentGrafikon.PrintController = new System.Drawing.Printing.StandardPrintController();
                 printDokumentGrafikon.Print();
+            }
         }
         //metoda která spustí okno zobrazení tisku v případě, že budou nastaveny a vybrány zdroje pro vyhotovení grafikonu
         private void náhledTiskuToolStripMenuItem_Click(object sender, EventArgs e)
