@@ -37,11 +37,29 @@ namespace GVD_DiP.Tests
         {
             using (OknoHlavni okno = Otevri())
             {
+                DataGridView body = Prvek<DataGridView>(okno, "tabulkaBody");
                 Nacti(okno, Vzor + ".trv");
                 Assert.Equal("Načtení úspěšně proběhlo", Stav(okno));
+                Assert.Equal("Česká Třebová", Sloupec(body, 1)[3]);
+
+                // název stanice je v řádku vidět (Mono píše text jen do dost vysokého řádku)
+                body.ClearSelection();
+                Rectangle bunka = body.GetCellDisplayRectangle(1, 0, false);
+                bunka.Inflate(-2, -2);
+                using (Bitmap obraz = new Bitmap(body.Width, body.Height))
+                {
+                    body.DrawToBitmap(obraz, new Rectangle(Point.Empty, body.Size));
+                    Assert.Contains(Enumerable.Range(bunka.Left, bunka.Width), x =>
+                        Enumerable.Range(bunka.Top, bunka.Height).Any(y => obraz.GetPixel(x, y).GetBrightness() < 0.4));
+                }
+
+                // znovu po Pokračovat: bez chyby a každá stanice jednou
+                VyberStanice(okno, "Praha hl.n.", "Kolín");
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                Nacti(okno, Vzor + ".hlv");
+                Assert.Equal("Načtení úspěšně proběhlo", Stav(okno));
                 Assert.Equal(new[] { "0001-000100-0", "0001-000200-0", "0001-000300-0", "0001-000400-0", "0001-000500-0" },
-                    Sloupec(Prvek<DataGridView>(okno, "tabulkaBody"), 0));
-                Assert.Equal("Česká Třebová", Sloupec(Prvek<DataGridView>(okno, "tabulkaBody"), 1)[3]);
+                    Sloupec(body, 0));
             }
         }
 

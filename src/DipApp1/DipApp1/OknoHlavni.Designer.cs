@@ -290,7 +290,7 @@ namespace GVD_DiP
             this.tabulkaBody.ReadOnly = true;
             this.tabulkaBody.RowHeadersWidth = 20;
             this.tabulkaBody.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.tabulkaBody.RowTemplate.Height = 15;
+            this.tabulkaBody.RowTemplate.Height = 18;
             this.tabulkaBody.RowTemplate.ReadOnly = true;
             this.tabulkaBody.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tabulkaBody.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -483,7 +483,7 @@ namespace GVD_DiP
             this.tabulkaVybraneBody.ReadOnly = true;
             this.tabulkaVybraneBody.RowHeadersWidth = 20;
             this.tabulkaVybraneBody.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.tabulkaVybraneBody.RowTemplate.Height = 15;
+            this.tabulkaVybraneBody.RowTemplate.Height = 18;
             this.tabulkaVybraneBody.RowTemplate.ReadOnly = true;
             this.tabulkaVybraneBody.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tabulkaVybraneBody.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -624,7 +624,7 @@ namespace GVD_DiP
             this.tabulkaVybraneVlaky.ReadOnly = true;
             this.tabulkaVybraneVlaky.RowHeadersWidth = 20;
             this.tabulkaVybraneVlaky.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.tabulkaVybraneVlaky.RowTemplate.Height = 15;
+            this.tabulkaVybraneVlaky.RowTemplate.Height = 18;
             this.tabulkaVybraneVlaky.RowTemplate.ReadOnly = true;
             this.tabulkaVybraneVlaky.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tabulkaVybraneVlaky.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -689,7 +689,7 @@ namespace GVD_DiP
             this.tabulkaVlaky.ReadOnly = true;
             this.tabulkaVlaky.RowHeadersWidth = 20;
             this.tabulkaVlaky.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.tabulkaVlaky.RowTemplate.Height = 15;
+            this.tabulkaVlaky.RowTemplate.Height = 18;
             this.tabulkaVlaky.RowTemplate.ReadOnly = true;
             this.tabulkaVlaky.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tabulkaVlaky.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

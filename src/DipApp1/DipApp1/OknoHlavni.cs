@@ -54,12 +54,15 @@ namespace GVD_DiP
                     progressBarSpodni.Visible = true;
                     spodniInfo.Text = "...Načítaní";
                     this.Refresh();
+                    progressBarSpodni.Maximum = 5;
+                    progressBarSpodni.Value = 0;
                     progressBarSpodni.Value += 1;
                     modulNacitac = new ModulNacitani(cesta);                                                                                    //vytvoření instance načítací komponenty, která v sobě obsahuje metody pro vstup dat
                     listVlaku = modulNacitac.NacteniVlaku();                                                                                    //načte všechny vlaky tohoto souboru a vloží do listu
                     progressBarSpodni.Value += 2;
                     listBodu = modulNacitac.NacteniBodu();                                                                                      //načte všechny body tohoto souboru a vloží do listu
                     progressBarSpodni.Value += 1;
+                    tabulkaBody.Rows.Clear();
                     foreach (DopravniBod clen in listBodu)                                                                                      //převedení načtených údajů do tabulky
                         tabulkaBody.Rows.Add(clen.VratJakoPole());
                     listUseku = modulNacitac.NacteniUseku();

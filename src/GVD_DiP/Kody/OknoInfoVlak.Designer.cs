@@ -118,7 +118,7 @@ namespace GVD_DiP
             this.tabulkaTrasaVlaku.ReadOnly = true;
             this.tabulkaTrasaVlaku.RowHeadersWidth = 20;
             this.tabulkaTrasaVlaku.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.tabulkaTrasaVlaku.RowTemplate.Height = 15;
+            this.tabulkaTrasaVlaku.RowTemplate.Height = 18;
             this.tabulkaTrasaVlaku.RowTemplate.ReadOnly = true;
             this.tabulkaTrasaVlaku.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tabulkaTrasaVlaku.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
