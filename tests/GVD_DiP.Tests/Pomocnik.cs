@@ -96,6 +96,9 @@ namespace GVD_DiP.Tests
         //Soubor > Načti soubory s výběrem souboru v dialogu
         public static void Nacti(OknoHlavni okno, string soubor)
         {
+            //dialog začne ve složce souboru: poslední složka uložená Mono (~/.mono/mwf_config) nemusí existovat
+            //a z neexistující složky dialog soubor neotevře (hlášení, které by test zastavilo)
+            ((FileDialog)typeof(OknoHlavni).GetField("openFileNacteni", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno)).InitialDirectory = Path.GetDirectoryName(soubor);
             PriDialogu(d =>
             {
                 d.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = soubor;
