@@ -41,6 +41,12 @@ namespace GVD_DiP.Tests
             return (T)koren.Controls.Find(jmeno, true).Single();
         }
 
+        //soukromé pole okna (komponenta z Designeru, např. dialog nebo tiskový dokument)
+        public static T Pole<T>(Form okno, string jmeno)
+        {
+            return (T)okno.GetType().GetField(jmeno, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+        }
+
         public static ToolStripMenuItem Polozka(Form okno, string text)
         {
             return okno.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
@@ -85,7 +91,7 @@ namespace GVD_DiP.Tests
         //v dialogu (pole dialog okna) otevřeném jako další nastaví hodnotu a OK
         public static void VDialogu<T>(Form okno, string dialog, Action<T> nastav)
         {
-            T komponenta = (T)okno.GetType().GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+            T komponenta = Pole<T>(okno, dialog);
             PriDialogu(d =>
             {
                 nastav(komponenta);
@@ -98,7 +104,7 @@ namespace GVD_DiP.Tests
         {
             //dialog začne ve složce souboru: poslední složka uložená Mono (~/.mono/mwf_config) nemusí existovat
             //a z neexistující složky dialog soubor neotevře (hlášení, které by test zastavilo)
-            ((FileDialog)typeof(OknoHlavni).GetField("openFileNacteni", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno)).InitialDirectory = Path.GetDirectoryName(soubor);
+            Pole<FileDialog>(okno, "openFileNacteni").InitialDirectory = Path.GetDirectoryName(soubor);
             PriDialogu(d =>
             {
                 d.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = soubor;

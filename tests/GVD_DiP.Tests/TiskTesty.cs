@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -14,7 +13,7 @@ namespace GVD_DiP.Tests
         //počítadlo stránek, které program vykreslí do tiskového dokumentu
         static Func<int> PocitejStranky(OknoHlavni okno)
         {
-            PrintDocument dokument = (PrintDocument)typeof(OknoHlavni).GetField("printDokumentGrafikon", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
+            PrintDocument dokument = Pole<PrintDocument>(okno, "printDokumentGrafikon");
             int stranek = 0;
             dokument.PrintPage += (s, e) => stranek++;
             return () => stranek;
