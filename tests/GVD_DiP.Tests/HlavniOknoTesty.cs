@@ -60,6 +60,12 @@ namespace GVD_DiP.Tests
                 Assert.Equal("Načtení úspěšně proběhlo", Stav(okno));
                 Assert.Equal(new[] { "0001-000100-0", "0001-000200-0", "0001-000300-0", "0001-000400-0", "0001-000500-0" },
                     Sloupec(body, 0));
+
+                // výběr stanic z prvního načtení zmizí; nově vybrané stanice najdou vlaky
+                Assert.Empty(Prvek<DataGridView>(okno, "tabulkaVybraneBody").Rows);
+                VyberStanice(okno, "Praha hl.n.", "Kolín");
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                Assert.Equal(new[] { "501/0", "502/0", "7000/0", "9101/0" }, Sloupec(Prvek<DataGridView>(okno, "tabulkaVlaky"), 0));
             }
         }
 

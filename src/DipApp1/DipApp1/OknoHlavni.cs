@@ -66,6 +66,7 @@ namespace GVD_DiP
                     foreach (DopravniBod clen in listBodu)                                                                                      //převedení načtených údajů do tabulky
                         tabulkaBody.Rows.Add(clen.VratJakoPole());
                     listUseku = modulNacitac.NacteniUseku();
+                    buttonReset_Click(sender, e);
                     progressBarSpodni.Value += 1;
                     spodniInfo.Text = "Načtení úspěšně proběhlo";
                     progressBarSpodni.Visible = false;
