@@ -176,6 +176,9 @@ namespace GVD_DiP.Tests
                 vybrane.Rows[0].Selected = true;
                 Stisk(vybrane, Keys.Delete);
                 Assert.Equal(new[] { "Praha hl.n." }, Sloupec(vybrane, 1));
+                vybrane.Rows[0].Selected = true;
+                Prvek<Button>(okno, "buttonDolu").PerformClick();
+                Assert.True(vybrane.Rows[0].Selected);
 
                 Prvek<Button>(okno, "buttonReset").PerformClick();
                 Assert.Empty(Sloupec(vybrane, 1));

@@ -396,7 +396,7 @@ namespace GVD_DiP
             if (tabulkaVybraneBody.SelectedRows.Count > 0)
                 tabulkaVybraneBody.SelectedRows[0].Selected = false;
             for (int i = indexy.Length - 1; i >= 0; i--)
-                if (indexy[i] == 0)
+                if (indexy[i] == 0 && tabulkaVybraneBody.Rows.Count > 1)
                     tabulkaVybraneBody.Rows[1].Selected = true;
                 else if (indexy[i] == tabulkaVybraneBody.Rows.Count - 1)
                     tabulkaVybraneBody.Rows[indexy[i]].Selected = true;
