@@ -53,16 +53,22 @@ namespace GVD_DiP.Tests
                         Enumerable.Range(bunka.Top, bunka.Height).Any(y => obraz.GetPixel(x, y).GetBrightness() < 0.4));
                 }
 
-                // znovu po Pokračovat: bez chyby a každá stanice jednou
+                // znovu po Pokračovat a Zobrazit grafikon: bez chyby a každá stanice jednou
                 VyberStanice(okno, "Praha hl.n.", "Kolín");
                 Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                Prvek<DataGridView>(okno, "tabulkaVlaky").SelectAll();
+                Prvek<Button>(okno, "buttonVyberVlak").PerformClick();
+                Prvek<Button>(okno, "buttonZobrazGrafikon").PerformClick();
                 Nacti(okno, Vzor + ".hlv");
                 Assert.Equal("Načtení úspěšně proběhlo", Stav(okno));
                 Assert.Equal(new[] { "0001-000100-0", "0001-000200-0", "0001-000300-0", "0001-000400-0", "0001-000500-0" },
                     Sloupec(body, 0));
 
-                // výběr stanic z prvního načtení zmizí; nově vybrané stanice najdou vlaky
+                // výběr stanic a vlaků z prvního načtení zmizí i z grafikonu; nově vybrané stanice najdou vlaky
                 Assert.Empty(Prvek<DataGridView>(okno, "tabulkaVybraneBody").Rows);
+                Assert.Empty(Prvek<DataGridView>(okno, "tabulkaVlaky").Rows);
+                Assert.Empty(Prvek<DataGridView>(okno, "tabulkaVybraneVlaky").Rows);
+                Assert.Null(Prvek<KomponentaGVD>(okno, "komponentaGVD1").ListBoduUzivatel);
                 VyberStanice(okno, "Praha hl.n.", "Kolín");
                 Prvek<Button>(okno, "buttonPokracovat").PerformClick();
                 Assert.Equal(new[] { "501/0", "502/0", "7000/0", "9101/0" }, Sloupec(Prvek<DataGridView>(okno, "tabulkaVlaky"), 0));

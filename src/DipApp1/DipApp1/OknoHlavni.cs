@@ -67,6 +67,10 @@ namespace GVD_DiP
                         tabulkaBody.Rows.Add(clen.VratJakoPole());
                     listUseku = modulNacitac.NacteniUseku();
                     buttonReset_Click(sender, e);
+                    buttonResetVlaky_Click(sender, e);                                                                                          //vlaky a úseky vybrané z předchozího souboru se zahodí
+                    tabulkaVlaky.Rows.Clear();
+                    listVyberUseku = null;
+                    komponentaGVD1.ListBoduUzivatel = null;
                     progressBarSpodni.Value += 1;
                     spodniInfo.Text = "Načtení úspěšně proběhlo";
                     progressBarSpodni.Visible = false;
