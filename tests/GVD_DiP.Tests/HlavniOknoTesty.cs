@@ -218,6 +218,17 @@ namespace GVD_DiP.Tests
                 VyberStanice(okno, "Pardubice hl.n.", "Česká Třebová");
                 Prvek<Button>(okno, "buttonPokracovat").PerformClick();
                 Assert.Equal(new[] { "501/0", "502/0", "1234/0" }, Sloupec(vlaky, 0));
+
+                // žádný vlak mezi stanicemi: obě odebrány, grafikon bez stanic se vykreslí i podle vzdáleností
+                Prvek<TabControl>(okno, "tabControlHlavni").SelectedIndex = 0;
+                Prvek<Button>(okno, "buttonReset").PerformClick();
+                VyberStanice(okno, "Praha hl.n.", "Brno hl.n.");
+                PriDialogu(d => Tlacitko(d, "OK").PerformClick());
+                Prvek<Button>(okno, "buttonPokracovat").PerformClick();
+                Assert.Empty(Sloupec(vlaky, 0));
+                Prvek<CheckBox>(okno, "checkBoxVzdalenosti").Checked = true;
+                Prvek<Button>(okno, "buttonZobrazGrafikon").PerformClick();
+                Assert.NotEmpty(Body(okno, Color.Black));
             }
         }
 

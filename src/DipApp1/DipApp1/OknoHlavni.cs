@@ -455,7 +455,7 @@ namespace GVD_DiP
         //metoda vytvoří pohled na grafikon
         private void buttonZobrazGrafikon_Click(object sender, EventArgs e)
         {
-            if (listVyberBoduUzivatel != null && listVyberUseku != null)                                                                          //pokud je list vybraných bodů prázdný, tak se není počítán grafikon
+            if (listVyberBoduUzivatel.Count > 0 && listVyberUseku != null)                                                                          //pokud je list vybraných bodů prázdný, tak se není počítán grafikon
                 komponentaGVD1.Init(listVyberBoduUzivatel, listVyberVlakuUzivatel, listVyberUseku);             //předání listu bodů a listu vlaků aktuální komponentě grafikonu       
             tabControlHlavni.SelectedTab = tabPageGrafikon;
             spodniInfo.Text = "Spuštěno";
