@@ -82,37 +82,37 @@ namespace GVD_DiP
                 {
                     var casti = radka.Split('|');
                     CisloVlaku cislo = new CisloVlaku(casti[0]);
-                    short kmenLin = Convert.ToInt16(casti[1]);
-                    int codePoint = Convert.ToInt32(casti[2]);
-                    byte dopravniRada = Convert.ToByte(casti[3]);
+                    short zelezn = Convert.ToInt16(casti[1]);
+                    int zst = Convert.ToInt32(casti[2]);
+                    byte ob = Convert.ToByte(casti[3]);
                     CisloVlaku cisloSouc;
-                    int P;
-                    int denOd, hodOd, minOd, sekOd, denPrijezd, hodPrijezd, minPrijezd, sekPrijezd;
+                    int typ;
+                    int denPrijezd, hodPrijezd, minPrijezd, pulMinPrijezd, denOdjezd, hodOdjezd, minOdjezd, pulMinOdjezd;
 
                     if (casti[4] == "") cisloSouc = new CisloVlaku("0/0"); else cisloSouc = new CisloVlaku(Convert.ToInt32(casti[4]));
-                    if (casti[5] == "") P = 0; else P = Convert.ToInt32(casti[5]);
-                    if (casti[7] == "") denOd = 0; else denOd = Convert.ToByte(casti[7]);
-                    if (casti[8] == "") hodOd = -1; else hodOd = Convert.ToByte(casti[8]);
-                    if (casti[9] == "") minOd = -1; else minOd = Convert.ToByte(casti[9]);
-                    if (casti[10] == "") sekOd = 0; else sekOd = Convert.ToByte(casti[10]);
-                    if (casti[13] == "") denPrijezd = 0; else denPrijezd = Convert.ToByte(casti[13]);
-                    if (casti[14] == "") hodPrijezd = -1; else hodPrijezd = Convert.ToByte(casti[14]);
-                    if (casti[15] == "") minPrijezd = -1; else minPrijezd = Convert.ToByte(casti[15]);
-                    if (casti[16] == "") sekPrijezd = 0; else sekPrijezd = Convert.ToByte(casti[16]);
+                    if (casti[5] == "") typ = 0; else typ = Convert.ToInt32(casti[5]);
+                    if (casti[7] == "") denPrijezd = 0; else denPrijezd = Convert.ToByte(casti[7]);
+                    if (casti[8] == "") hodPrijezd = -1; else hodPrijezd = Convert.ToByte(casti[8]);
+                    if (casti[9] == "") minPrijezd = -1; else minPrijezd = Convert.ToByte(casti[9]);
+                    if (casti[10] == "") pulMinPrijezd = 0; else pulMinPrijezd = Convert.ToByte(casti[10]);
+                    if (casti[13] == "") denOdjezd = 0; else denOdjezd = Convert.ToByte(casti[13]);
+                    if (casti[14] == "") hodOdjezd = -1; else hodOdjezd = Convert.ToByte(casti[14]);
+                    if (casti[15] == "") minOdjezd = -1; else minOdjezd = Convert.ToByte(casti[15]);
+                    if (casti[16] == "") pulMinOdjezd = 0; else pulMinOdjezd = Convert.ToByte(casti[16]);
 
 
                     //spojeni s body
                     int indexVlak = listVlaku.BinarySearch(new Vlak(cislo,""),new ComparerVlakDleCisla());
 
-                    int indexBod = listBodu.BinarySearch(new DopravniBod(kmenLin, codePoint, dopravniRada, ""), new ComparerBod());
+                    int indexBod = listBodu.BinarySearch(new DopravniBod(zelezn, zst, ob, ""), new ComparerBod());
 
                     //osetreni chybejiciho bodu a chybejiciho vlaku
                     if (indexVlak > -1 && indexBod > -1)
                         listVlaku[indexVlak].PoleTras.Add(new TrasaVlaku(listVlaku[indexVlak], listBodu[indexBod],
                             cisloSouc,
-                            new CasovyUdaj(denOd, hodOd, minOd, sekOd),
-                            new CasovyUdaj(denPrijezd, hodPrijezd, minPrijezd, sekPrijezd),
-                            P
+                            new CasovyUdaj(denPrijezd, hodPrijezd, minPrijezd, pulMinPrijezd),
+                            new CasovyUdaj(denOdjezd, hodOdjezd, minOdjezd, pulMinOdjezd),
+                            typ
                             ));
                 }
             }
