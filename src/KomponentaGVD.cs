@@ -767,7 +767,7 @@ namespace GVD_DiP
                 }
             }
         }
-        private void VykresliPrijezdOdjezd(Point A, Point B, Pen peroCara, System.Drawing.Graphics grphics, CasovyUdaj casA, CasovyUdaj casB)
+        private void VykresliPrijezdOdjezd(Point A, Point B, Pen peroCara, System.Drawing.Graphics graphics, CasovyUdaj casA, CasovyUdaj casB)
         {
             int casovyUdajA = casA.VratPulminuty();
             int casovyUdajB = casB.VratPulminuty();
@@ -778,26 +778,26 @@ namespace GVD_DiP
             if (A.Y < B.Y)
             {
                 if (casovyUdajA % 2 == 1)
-                    grphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), A.X + 10, A.Y);
+                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), A.X + 10, A.Y);
                 else
-                    grphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), A.X + 10, A.Y);
+                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), A.X + 10, A.Y);
 
                 if (casovyUdajB % 2 == 1)
-                    grphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), B.X - 15, B.Y - 13);
+                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), B.X - 15, B.Y - 13);
                 else
-                    grphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), B.X - 15, B.Y - 13);
+                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), B.X - 15, B.Y - 13);
             }
             else
             {
                 if (casovyUdajA % 2 == 1)
-                    grphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), A.X + 10, A.Y - 13);
+                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), A.X + 10, A.Y - 13);
                 else
-                    grphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), A.X + 10, A.Y - 13);
+                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), A.X + 10, A.Y - 13);
 
                 if (casovyUdajB % 2 == 1)
-                    grphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), B.X - 15, B.Y);
+                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), B.X - 15, B.Y);
                 else
-                    grphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), B.X - 15, B.Y);
+                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), B.X - 15, B.Y);
             }
         }
         public void Vycentrovat()
@@ -846,8 +846,8 @@ namespace GVD_DiP
         }
         public void TiskAktualni(PrintPageEventArgs e)
         {
-            int tZobSir = zobrazenaVyska;
-            int tZobVys = zobrazenaSirka;
+            int tZobVys = zobrazenaVyska;
+            int tZobSir = zobrazenaSirka;
 
             int tPomerZvetseniSirka = pomerZvetseniSirka;
 
@@ -864,16 +864,16 @@ namespace GVD_DiP
             e.Graphics.Clear(Color.White);
             e.Graphics.DrawImage(panelBmp, e.PageSettings.Margins.Left, e.PageSettings.Margins.Top);
 
-            zobrazenaSirka = tZobVys;
-            zobrazenaVyska = tZobSir;
+            zobrazenaSirka = tZobSir;
+            zobrazenaVyska = tZobVys;
 
             pomerZvetseniSirka = tPomerZvetseniSirka;
         }
 
         public void TiskOdDoRoztahnout(PrintPageEventArgs e, int[] odDo)
         {
-            int tZobSir = zobrazenaVyska;
-            int tZobVys = zobrazenaSirka;
+            int tZobVys = zobrazenaVyska;
+            int tZobSir = zobrazenaSirka;
 
             int tPomerZvetseniSirka = pomerZvetseniSirka;
             Size tOffset = new Size(e.PageSettings.Margins.Left, e.PageSettings.Margins.Top);
@@ -885,8 +885,8 @@ namespace GVD_DiP
             e.Graphics.Clear(Color.White);
             Vykresleni(e.Graphics, tOffset, odDo);
 
-            zobrazenaSirka = tZobVys;
-            zobrazenaVyska = tZobSir;
+            zobrazenaSirka = tZobSir;
+            zobrazenaVyska = tZobVys;
 
             pomerZvetseniSirka = tPomerZvetseniSirka;
         }
