@@ -421,7 +421,7 @@ namespace GVD_DiP
 
                 if (pomerZvetseniSirka > 11 && i > odDo[0])
                 {
-                    graphics.DrawLine(peroMrizkaPulhodina, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - 0.5)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - 0.5)) + sirkaRameckuStanice + offset.Width, (float)(vyskaGrafikonu + sirkaRamecku + offset.Height));
+                    graphics.DrawLine(peroMrizkaPulhodina, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - 0.5)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - 0.5)) + sirkaRameckuStanice + offset.Width, vyskaGrafikonu + sirkaRamecku + offset.Height);
                     if (pomerZvetseniSirka > 16 && i > 0)
                     {
                         if (i < 10)
@@ -438,7 +438,7 @@ namespace GVD_DiP
                         if (j != 3)
                         {
                             pomocnaCislo = (double)j / 6;
-                            graphics.DrawLine(peroMrizkaDesetiminuta, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - pomocnaCislo)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - pomocnaCislo)) + sirkaRameckuStanice + offset.Width, (float)(vyskaGrafikonu + sirkaRamecku + offset.Height));
+                            graphics.DrawLine(peroMrizkaDesetiminuta, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - pomocnaCislo)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - pomocnaCislo)) + sirkaRameckuStanice + offset.Width, vyskaGrafikonu + sirkaRamecku + offset.Height);
                             if (pomerZvetseniSirka > 27 && i > 0)
                             {
                                 if (i < 10)
@@ -454,7 +454,7 @@ namespace GVD_DiP
                     for (int j = 0; j < 6; j++)
                     {
                         cislo = ((double)j * 2 + 1) / 12;
-                        graphics.DrawLine(peroMrizkaPetiminuta, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, (float)(vyskaGrafikonu + sirkaRamecku + offset.Height));
+                        graphics.DrawLine(peroMrizkaPetiminuta, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, vyskaGrafikonu + sirkaRamecku + offset.Height);
                         if (pomerZvetseniSirka > 41 && i > 0)
                         {
                             if (i < 10)
@@ -472,7 +472,7 @@ namespace GVD_DiP
                         if (j % 5 != 0)
                         {
                             cislo = (double)j / 60;
-                            graphics.DrawLine(peroMrizkaMinuta, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, (float)(vyskaGrafikonu + sirkaRamecku + offset.Height));
+                            graphics.DrawLine(peroMrizkaMinuta, (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, (sirkaRamecku + offset.Height), (float)((zobrazenaSirka - sirkaRameckuStanice - sirkaRamecku) / trvaniHodiny * ((i - odDo[0]) - cislo)) + sirkaRameckuStanice + offset.Width, vyskaGrafikonu + sirkaRamecku + offset.Height);
                         }
                 }
             }
