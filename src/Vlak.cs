@@ -111,9 +111,9 @@ namespace GVD_DiP
                     if (poz1 > poz2)
                     {
                         // swap
-                        int middle = poz1;
+                        int pom = poz1;
                         poz1 = poz2;
-                        poz2 = middle;
+                        poz2 = pom;
                     }
 
                     for (int j = poz1; j <= poz2 - 1; j++)
@@ -195,27 +195,27 @@ namespace GVD_DiP
             // automaticky prohodíme 
             if (index1 > index2)
             {
-                int middle = index1;
+                int pom = index1;
                 index1 = index2;
-                index2 = middle;
+                index2 = pom;
             }
 
             ListDruh list = new ListDruh();
             List<int> pocty = new List<int>();
 
             // urcitě je tam aspoň jeden blbej vložim, inicializace je důležitá
-            DruhVlaku density = null;
+            DruhVlaku druhVlaku = null;
 
             // najdeme první, který  není rusák
             for (int i = index2; i < poleTras.Count; i++)
             {
-                density = KonecDruhuVlaku(poleTras[i].DopravniBod);
-                if (density != null)
+                druhVlaku = KonecDruhuVlaku(poleTras[i].DopravniBod);
+                if (druhVlaku != null)
                     break;
             }
 
             // vkládáme prvek a inicializuji 0 vkládam 
-            list.Add(density);
+            list.Add(druhVlaku);
             pocty.Add(0);
 
             // předchozí zpětně projíždíme
@@ -246,10 +246,10 @@ namespace GVD_DiP
                 if (max < pocty[i]) 
                 {
                     max = pocty[i];
-                    density = list[i];
+                    druhVlaku = list[i];
                 }
             }
-            return density.Druh;
+            return druhVlaku.Druh;
         }
 
 
