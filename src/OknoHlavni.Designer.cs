@@ -428,7 +428,7 @@ namespace GVD_DiP
             this.buttonNahoru.TabIndex = 15;
             this.buttonNahoru.Text = "Nahoru";
             this.buttonNahoru.UseVisualStyleBackColor = true;
-            this.buttonNahoru.Click += new System.EventHandler(this.button2_Click);
+            this.buttonNahoru.Click += new System.EventHandler(this.buttonNahoru_Click);
             // 
             // buttonDolu
             // 

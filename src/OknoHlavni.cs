@@ -145,7 +145,7 @@ namespace GVD_DiP
             listVyberVlakuUzivatel.Clear();
             tabulkaVlaky.Rows.Clear();
             tabulkaVybraneVlaky.Rows.Clear();
-            DopravniUsek casNaUsek = null;
+            DopravniUsek projetyUsek = null;
             bool pridane;
             int[] pridaneBody = new int[listVyberBoduUzivatel.Count];
             listVyberUseku = new ListUsek();
@@ -160,17 +160,17 @@ namespace GVD_DiP
                 pridane = false;
                 foreach (Vlak clen in listVlaku)                                 //procházení listu načtených vlaků
                 {
-                    casNaUsek = clen.JedePresBody(listVyberBoduUzivatel[i], listVyberBoduUzivatel[i + 1], ref listUseku);
-                    if (casNaUsek != null)
+                    projetyUsek = clen.JedePresBody(listVyberBoduUzivatel[i], listVyberBoduUzivatel[i + 1], ref listUseku);
+                    if (projetyUsek != null)
                     {
                         if (!listVyberVlaku.Contains(clen))
                             listVyberVlaku.Add(clen);
                         if (!pridane)
                         {
-                            listVyberUseku.Add(casNaUsek);                       
+                            listVyberUseku.Add(projetyUsek);                       
                             pridane = true;
                         }
-                        casNaUsek = null;
+                        projetyUsek = null;
                         pridaneBody[i]++;
                         pridaneBody[i + 1]++;
                     }
@@ -354,7 +354,7 @@ namespace GVD_DiP
                 tabulkaBody.FirstDisplayedScrollingRowIndex = 0;
         }
         //metoda ptovádí posun směrem nahoru ve výběru
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonNahoru_Click(object sender, EventArgs e)
         {
             int row = 0;
             int[] indexy = new int[tabulkaVybraneBody.SelectedRows.Count];
