@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using GVD_DiP;
 
 namespace GVD_DiP
 {
     /// <summary>
-    /// Pojmenované místo v GVD. Nepøíliš pevná struktura. Pomocí tìchto bodù se v GVD identifikují místa. Co všechno je to ve skuteènosti netuším.
+    /// Pojmenované místo v GVD. Nepříliš pevná struktura. Pomocí těchto bodů se v GVD identifikují místa. Co všechno je to ve skutečnosti netuším.
     /// </summary>
     public class DopravniBod
          {

@@ -1,7 +1,7 @@
 namespace GVD_DiP
 {
     /// <summary>
-    /// Tøída v které se uchovává informace o jednom úseku mezi jednotlivými dopravními body
+    /// Třída v které se uchovává informace o jednom úseku mezi jednotlivými dopravními body
     /// </summary>
     public class DopravniUsek
     {
