@@ -71,11 +71,25 @@ namespace GVD_DiP
 
         private void buttonNahled_Click(object sender, EventArgs e)
         {
-            odDo[0] = Convert.ToInt32(textBoxTiskOd.Text);
-            odDo[1] = Convert.ToInt32(textBoxTiskDo.Text);
+            if (!NactiOdDo())
+                return;
 
             
             oknoHlavni.NahledTisku(this);
+        }
+
+        //převezme hodiny od-do; neplatný rozsah ohlásí a nechá okno otevřené
+        private bool NactiOdDo()
+        {
+            int od, hodinyDo;
+            if (!int.TryParse(textBoxTiskOd.Text, out od) || !int.TryParse(textBoxTiskDo.Text, out hodinyDo) || od >= hodinyDo)
+            {
+                MessageBox.Show("Hodiny od-do musí být celá čísla a Od menší než Do.", "Nastavení tisku", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            odDo[0] = od;
+            odDo[1] = hodinyDo;
+            return true;
         }
 
         private void radioButtonTiskAktualni_CheckedChanged(object sender, EventArgs e)
@@ -92,16 +106,16 @@ namespace GVD_DiP
 
         private void buttonTisk_Click(object sender, EventArgs e)
         {
-            odDo[0] = Convert.ToInt32(textBoxTiskOd.Text);
-            odDo[1] = Convert.ToInt32(textBoxTiskDo.Text);
+            if (!NactiOdDo())
+                return;
 
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void buttonTiskUlozit_Click(object sender, EventArgs e)
         {
-            odDo[0] = Convert.ToInt32(textBoxTiskOd.Text);
-            odDo[1] = Convert.ToInt32(textBoxTiskDo.Text);
+            if (!NactiOdDo())
+                return;
 
             oknoHlavni.UlozNastaveni(this);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.IO;
 using System.Threading;
@@ -77,16 +78,27 @@ namespace GVD_DiP.Tests
 
                 bool vyber = false;
                 string od = null, tiskovyDialog = null;
+                List<string> hlaseni = new List<string>();
                 PriDialogu(d =>
                 {
                     vyber = Prvek<RadioButton>(d, "radioButtonTiskVyber").Checked;
-                    od = Prvek<TextBox>(d, "textBoxTiskOd").Text;
+                    TextBox textOd = Prvek<TextBox>(d, "textBoxTiskOd");
+                    od = textOd.Text;
+                    // hodiny, které nejsou číslo, a prázdný rozsah se ohlásí a okno zůstane otevřené
+                    foreach (string chybne in new[] { "x", "12" })
+                    {
+                        textOd.Text = chybne;
+                        PriDialogu(m => { hlaseni.Add(m.Text); Tlacitko(m, "OK").PerformClick(); });
+                        Tlacitko(d, "Tisk").PerformClick();
+                    }
+                    textOd.Text = od;
                     PriDialogu(t => { tiskovyDialog = t.Text; Tlacitko(t, "Cancel").PerformClick(); });
                     Tlacitko(d, "Tisk").PerformClick();
                 });
                 Polozka(okno, "Nastavení tisku").PerformClick();
                 Assert.True(vyber);
                 Assert.Equal("6", od);
+                Assert.Equal(new[] { "Nastavení tisku", "Nastavení tisku" }, hlaseni);
                 Assert.Equal("Print", tiskovyDialog);
             }
         }
