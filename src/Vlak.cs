@@ -166,7 +166,8 @@ namespace GVD_DiP
             {
                 result += poleDruhu[i].Druh + ", ";
             }
-            result += poleDruhu[poleDruhu.Count - 1].Druh;
+            if (poleDruhu.Count > 0)
+                result += poleDruhu[poleDruhu.Count - 1].Druh;
             return result;
         }
 
@@ -249,6 +250,7 @@ namespace GVD_DiP
                     druhVlaku = list[i];
                 }
             }
+            if (druhVlaku == null) return "";
             return druhVlaku.Druh;
         }
 

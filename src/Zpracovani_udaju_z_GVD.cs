@@ -91,8 +91,8 @@ namespace GVD_DiP
         public override string ToString()
         {
             return this.vlak.CisloVlaku.ToString() + " " 
-                + this.dopravniBodOd.ToString() + " " 
-                + this.dopravniBodDo.ToString() + " " 
+                + this.dopravniBodOd + " " 
+                + this.dopravniBodDo + " " 
                 + this.druh + " " 
                 + this.kalendar.ToString();
         }
@@ -234,7 +234,7 @@ namespace GVD_DiP
 
         public override int GetHashCode()
         {
-            return Convert.ToInt32(den.ToString() + hodina.ToString() + minuta.ToString() + pulMinuta.ToString());
+            return VratVPulminutach();
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -23,6 +24,9 @@ namespace GVD_DiP.Tests
             Assert.Equal("R, Sp", vlak501.VratDruhy());
             Assert.Equal("08:00,0", vlak501.PoleTras[0].CasOdjezd.VratCas());
             Assert.Equal("---", vlak501.PoleTras[0].CasPrijezd.ToString());
+            // čas bez údaje (hodina a minuta -1) jde použít jako klíč
+            Assert.Contains(vlak501.PoleTras[0].CasPrijezd, new HashSet<CasovyUdaj> { vlak501.PoleTras[0].CasPrijezd });
+            Assert.StartsWith("501/0 ", new DruhVlaku(vlak501).ToString());
             Assert.True(vlaky[3].PoleTras.All(t => t.JeRusici()));
         }
 
@@ -50,6 +54,11 @@ namespace GVD_DiP.Tests
             // úsek zadaný v opačném pořadí bodů se najde
             Assert.Equal(0, new ComparerUsek().Compare(new DopravniUsek(new DopravniBod(1, 900, 0, ""), new DopravniBod(1, 100, 0, ""), 0),
                 new DopravniUsek(new DopravniBod(1, 100, 0, ""), new DopravniBod(1, 900, 0, ""), 0)));
+            // úsek zadaný v obou směrech: seřazený seznam najde všechny úseky
+            DopravniBod[] b = Enumerable.Range(1, 4).Select(i => new DopravniBod(1, i * 100, 0, "")).ToArray();
+            ListUsek useky = new ListUsek { new DopravniUsek(b[3], b[1], 13), new DopravniUsek(b[2], b[1], 12), new DopravniUsek(b[1], b[3], 13), new DopravniUsek(b[3], b[0], 3) };
+            useky.Sort(new ComparerUsek());
+            Assert.Equal(3, useky.VratDelkuUseku(b[0], b[3]));
         }
 
         [Fact]
@@ -69,6 +78,11 @@ namespace GVD_DiP.Tests
             Assert.Equal("Sp", vlaky[0].VratDruhDleUseku(vlaky[0].PoleTras[3].DopravniBod, vlaky[0].PoleTras[2].DopravniBod));
             Assert.Equal("Rusici", vlaky[3].VratDruhDleUseku(vlaky[3].PoleTras[0].DopravniBod, vlaky[3].PoleTras[1].DopravniBod));
             Assert.Equal("R, Sp", vlaky[0].VratDruh(vlaky[0].PoleTras[2].DopravniBod));
+
+            // vlak bez zadaného druhu
+            vlaky[0].PoleDruhu.Clear();
+            Assert.Equal("", vlaky[0].VratDruhy());
+            Assert.Equal("", vlaky[0].VratDruhDleUseku(vlaky[0].PoleTras[0].DopravniBod, vlaky[0].PoleTras[1].DopravniBod));
         }
     }
 }
