@@ -200,6 +200,7 @@ namespace GVD_DiP
             set
             {
                 barvaPismaStanice = value;
+                brushBarvaPisma.Dispose();
                 brushBarvaPisma = new SolidBrush(barvaPismaStanice);
             }
         }
@@ -307,6 +308,16 @@ namespace GVD_DiP
         }
         private void Vykresleni(System.Drawing.Graphics graphics, Size offset, int[] odDo)
         {
+            //pera předchozího vykreslení se uvolní
+            if (peroRamecek != null)
+            {
+                peroMrizkaHodina.Dispose();
+                peroMrizkaPulhodina.Dispose();
+                peroMrizkaDesetiminuta.Dispose();
+                peroMrizkaPetiminuta.Dispose();
+                peroMrizkaMinuta.Dispose();
+                peroRamecek.Dispose();
+            }
             peroMrizkaHodina = new Pen(barvaMrizky);
             peroMrizkaPulhodina = new Pen(Color.FromArgb(100, barvaMrizky));
             peroMrizkaDesetiminuta = new Pen(Color.FromArgb(60, barvaMrizky));
@@ -396,12 +407,12 @@ namespace GVD_DiP
         }
         private void VykresleniPozadi(Size offset, int aktualniList, System.Drawing.Graphics graphics, int[] odDo)
         {
-            graphics.FillRectangle(new SolidBrush(Color.White), SirkaRameckuStanice + offset.Width - 5, zobrazenaVyska - sirkaRameckuCas + 13 + offset.Height, 8, 12);
+            graphics.FillRectangle(Brushes.White, SirkaRameckuStanice + offset.Width - 5, zobrazenaVyska - sirkaRameckuCas + 13 + offset.Height, 8, 12);
 
             if (!prekryvaniListu)
                 graphics.DrawString(aktualniList + ". Den jízdy vlaku", fontPismaCas, brushBarvaCas, SirkaRameckuStanice + offset.Width - 5, zobrazenaVyska - sirkaRameckuCas + 13 + offset.Height);
 
-            graphics.FillRectangle(new SolidBrush(Color.White), SirkaRameckuStanice + offset.Width - 5, zobrazenaVyska - sirkaRameckuCas + 2 + offset.Height, 14, 12);
+            graphics.FillRectangle(Brushes.White, SirkaRameckuStanice + offset.Width - 5, zobrazenaVyska - sirkaRameckuCas + 2 + offset.Height, 14, 12);
 
             int trvaniHodiny = odDo[1] - odDo[0];
             for (int i = odDo[0]; i <= odDo[1]; i++)
@@ -649,6 +660,7 @@ namespace GVD_DiP
                     PopisekVlaku(B, C, vlak, offset, peroCara, graphics, poleCasu[1], poleCasu[2]);
                 }
             }
+            peroCara.Dispose();
         }
         private Point NaplnSouradnice(CasovyUdaj casovyUdaj, int poradiStanice, int[] odDo)
         {
@@ -716,6 +728,7 @@ namespace GVD_DiP
 
             StringFormat sf = new StringFormat();
             Font fontCislaVlaku = new Font(FontFamily.GenericSansSerif, 8, FontStyle.Bold);
+            SolidBrush brushCislaVlaku = new SolidBrush(peroCara.Color);
             int pomocnyUhel = (int)(uhel * 180 / Math.PI);
             Point pomocnyUhelA = new Point(A.X - ((A.X - B.X) / 2), A.Y - ((A.Y - B.Y) / 2));
 
@@ -725,19 +738,19 @@ namespace GVD_DiP
             if ((pomocnyUhel == 90 || pomocnyUhel == 270 || pomocnyUhel == -90 || pomocnyUhel == -270))
             {
                 sf.FormatFlags = StringFormatFlags.DirectionVertical;
-                graphics.DrawString(vlak.CisloVlaku.Prvni.ToString() + vlak.CisloVlaku.Druhe.ToString(), fontCislaVlaku, new SolidBrush(peroCara.Color), pomocnyUhelA + offset, sf);
+                graphics.DrawString(vlak.CisloVlaku.Prvni.ToString() + vlak.CisloVlaku.Druhe.ToString(), fontCislaVlaku, brushCislaVlaku, pomocnyUhelA + offset, sf);
             }
             else
             {
                 if (pomocnyUhel == 0 || pomocnyUhel == 360 || pomocnyUhel == -180 || pomocnyUhel == 180)
-                    graphics.DrawString(vlak.CisloVlaku.Prvni.ToString() + vlak.CisloVlaku.Druhe.ToString(), fontCislaVlaku, new SolidBrush(peroCara.Color), pomocnyUhelA + offset, sf);
+                    graphics.DrawString(vlak.CisloVlaku.Prvni.ToString() + vlak.CisloVlaku.Druhe.ToString(), fontCislaVlaku, brushCislaVlaku, pomocnyUhelA + offset, sf);
                 else
                 {
                     if (pomocnyUhel >= 90 && pomocnyUhel <= 180)
                     {
                         for (int i = 0; i < podkladString.Length; i++)
                         {
-                            graphics.DrawString(podkladString[i].ToString(), fontCislaVlaku, new SolidBrush(peroCara.Color), pomocnyUhelA + offset + new Size((int)(noveXCislaVlaku - velikostPisma), (int)(noveYCislaVlaku - velikostPisma)), sf);
+                            graphics.DrawString(podkladString[i].ToString(), fontCislaVlaku, brushCislaVlaku, pomocnyUhelA + offset + new Size((int)(noveXCislaVlaku - velikostPisma), (int)(noveYCislaVlaku - velikostPisma)), sf);
                             noveXCislaVlaku -= velikostPisma * Math.Cos(uhel);
                             noveYCislaVlaku -= velikostPisma * Math.Sin(uhel);
                         }
@@ -748,7 +761,7 @@ namespace GVD_DiP
                         {
                             for (int i = 0; i < podkladString.Length; i++)
                             {
-                                graphics.DrawString(podkladString[i].ToString(), fontCislaVlaku, new SolidBrush(peroCara.Color), pomocnyUhelA + offset + new Size((int)(noveXCislaVlaku), (int)(noveYCislaVlaku - velikostPisma)), sf);
+                                graphics.DrawString(podkladString[i].ToString(), fontCislaVlaku, brushCislaVlaku, pomocnyUhelA + offset + new Size((int)(noveXCislaVlaku), (int)(noveYCislaVlaku - velikostPisma)), sf);
                                 noveXCislaVlaku -= velikostPisma * Math.Cos(uhel);
                                 noveYCislaVlaku -= velikostPisma * Math.Sin(uhel);
                             }
@@ -758,7 +771,7 @@ namespace GVD_DiP
                             podkladString = "+" + podkladString;
                             for (int i = 0; i < podkladString.Length; i++)
                             {
-                                graphics.DrawString(podkladString[i].ToString(), fontCislaVlaku, new SolidBrush(peroCara.Color), pomocnyUhelA + offset + new Size((int)(noveXCislaVlaku), (int)(noveYCislaVlaku)), sf);
+                                graphics.DrawString(podkladString[i].ToString(), fontCislaVlaku, brushCislaVlaku, pomocnyUhelA + offset + new Size((int)(noveXCislaVlaku), (int)(noveYCislaVlaku)), sf);
                                 noveXCislaVlaku += velikostPisma * Math.Cos(uhel);
                                 noveYCislaVlaku += velikostPisma * Math.Sin(uhel);
                             }
@@ -766,6 +779,9 @@ namespace GVD_DiP
                     }
                 }
             }
+            brushCislaVlaku.Dispose();
+            fontCislaVlaku.Dispose();
+            sf.Dispose();
         }
         private void VykresliPrijezdOdjezd(Point A, Point B, Pen peroCara, System.Drawing.Graphics graphics, CasovyUdaj casA, CasovyUdaj casB)
         {
@@ -775,30 +791,37 @@ namespace GVD_DiP
             int pomA = casovyUdajA / 2;
             int pomB = casovyUdajB / 2;
 
+            Font fontCasu = new Font(FontFamily.GenericSansSerif, 7);
+            Font fontCasuPodtrzeny = new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline);
+            SolidBrush brushCasu = new SolidBrush(peroCara.Color);
+
             if (A.Y < B.Y)
             {
                 if (casovyUdajA % 2 == 1)
-                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), A.X + 10, A.Y);
+                    graphics.DrawString(pomA.ToString(), fontCasuPodtrzeny, brushCasu, A.X + 10, A.Y);
                 else
-                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), A.X + 10, A.Y);
+                    graphics.DrawString(pomA.ToString(), fontCasu, brushCasu, A.X + 10, A.Y);
 
                 if (casovyUdajB % 2 == 1)
-                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), B.X - 15, B.Y - 13);
+                    graphics.DrawString(pomB.ToString(), fontCasuPodtrzeny, brushCasu, B.X - 15, B.Y - 13);
                 else
-                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), B.X - 15, B.Y - 13);
+                    graphics.DrawString(pomB.ToString(), fontCasu, brushCasu, B.X - 15, B.Y - 13);
             }
             else
             {
                 if (casovyUdajA % 2 == 1)
-                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), A.X + 10, A.Y - 13);
+                    graphics.DrawString(pomA.ToString(), fontCasuPodtrzeny, brushCasu, A.X + 10, A.Y - 13);
                 else
-                    graphics.DrawString(pomA.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), A.X + 10, A.Y - 13);
+                    graphics.DrawString(pomA.ToString(), fontCasu, brushCasu, A.X + 10, A.Y - 13);
 
                 if (casovyUdajB % 2 == 1)
-                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7, FontStyle.Underline), new SolidBrush(peroCara.Color), B.X - 15, B.Y);
+                    graphics.DrawString(pomB.ToString(), fontCasuPodtrzeny, brushCasu, B.X - 15, B.Y);
                 else
-                    graphics.DrawString(pomB.ToString(), new Font(FontFamily.GenericSansSerif, 7), new SolidBrush(peroCara.Color), B.X - 15, B.Y);
+                    graphics.DrawString(pomB.ToString(), fontCasu, brushCasu, B.X - 15, B.Y);
             }
+            brushCasu.Dispose();
+            fontCasuPodtrzeny.Dispose();
+            fontCasu.Dispose();
         }
         public void Vycentrovat()
         {
@@ -863,6 +886,7 @@ namespace GVD_DiP
             panelGrafikon.DrawToBitmap(panelBmp, new Rectangle(0, 0, newWidth, newHeight));
             e.Graphics.Clear(Color.White);
             e.Graphics.DrawImage(panelBmp, e.PageSettings.Margins.Left, e.PageSettings.Margins.Top);
+            panelBmp.Dispose();
 
             zobrazenaSirka = tZobSir;
             zobrazenaVyska = tZobVys;
@@ -892,7 +916,7 @@ namespace GVD_DiP
         }
         public void NastaveniGrafikonu(ref int sirka, ref int vyska, ref int pomerZvetseni)
         {
-            if (sirka == 0 || vyska == 0 || pomerZvetseniSirka == 0)
+            if (sirka == 0 || vyska == 0 || pomerZvetseni == 0)
             {
                 sirka = zobrazenaSirka;
                 vyska = zobrazenaVyska;
@@ -904,8 +928,11 @@ namespace GVD_DiP
                 zobrazenaVyska = vyska;
                 pomerZvetseniSirka = pomerZvetseni;
 
-                panelGrafikon.CreateGraphics().Clear(Color.White);
-                Vykresleni(panelGrafikon.CreateGraphics(), new Size(0, 0));
+                using (Graphics graphics = panelGrafikon.CreateGraphics())
+                {
+                    graphics.Clear(Color.White);
+                    Vykresleni(graphics, new Size(0, 0));
+                }
             }
         }
         #region Windows Form Designer generated code

@@ -35,6 +35,10 @@ namespace GVD_DiP.Tests
                 KomponentaGVD gvd = Prvek<KomponentaGVD>(okno, "komponentaGVD1");
                 System.Func<int[]> rozmery = () => { int s = 0, v = 0, p = 0; gvd.NastaveniGrafikonu(ref s, ref v, ref p); return new[] { s, v, p }; };
                 int[] puvodni = rozmery();
+                // nulový poměr zvětšení je dotaz: vrátí nastavení a nic nezmění
+                int sirka = 900, vyska = 500, pomer = 0;
+                gvd.NastaveniGrafikonu(ref sirka, ref vyska, ref pomer);
+                Assert.Equal(puvodni, new[] { sirka, vyska, pomer });
 
                 Prvek<Button>(okno, "buttonPlus").PerformClick();
                 Assert.Equal(new[] { (int)System.Math.Round(puvodni[0] * 1.1), (int)System.Math.Round(puvodni[1] * 1.1), puvodni[2] + 1 }, rozmery());
